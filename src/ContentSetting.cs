@@ -1,0 +1,6 @@
+namespace Ct5Mj6tyowoh5P83s0c
+{
+ internal enum ContentSetting
+ {
+ }
+}

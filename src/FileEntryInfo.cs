@@ -1,0 +1,6 @@
+namespace byKvHlQ6lBvRqLoOQCR
+{
+ internal enum FileEntryInfo
+ {
+ }
+}

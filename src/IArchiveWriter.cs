@@ -1,0 +1,5 @@
+using System.IO;
+namespace UFRybjtIMvTxl5J3kGs
+{
+ internal delegate void IArchiveWriter(string o, Stream @as);
+}

@@ -1,0 +1,9 @@
+namespace gcTmjktdAMgFXbNojRl
+{
+ internal interface IBitReader
+ {
+  void yYS(bool o);
+  uint A5NmvudEbt(int o);
+  uint hk();
+ }
+}

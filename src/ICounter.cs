@@ -1,0 +1,7 @@
+namespace sxYiP6QzYrwIIQ5Cidy
+{
+ internal interface ICounter
+ {
+  int eh();
+ }
+}

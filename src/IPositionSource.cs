@@ -1,0 +1,7 @@
+namespace FWsscEtFm1ZxhaP7fUb
+{
+ internal interface IPositionSource
+ {
+  long fo();
+ }
+}

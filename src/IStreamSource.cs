@@ -1,0 +1,7 @@
+namespace jjvGUiQ3C00FW2bDyf7
+{
+ internal interface IStreamSource
+ {
+  object IO3();
+ }
+}

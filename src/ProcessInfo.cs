@@ -1,0 +1,6 @@
+namespace LIBdhxXuUXBO5CQrdRe
+{
+ internal enum ProcessInfo
+ {
+ }
+}
