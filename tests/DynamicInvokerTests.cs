@@ -38,10 +38,10 @@ namespace ComInterop.Tests
    Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(second));
    Assert.Equal(Path.Combine(folder, "sub"), DynamicInvoker.GetParentDirectory(second));
    DateTime when = new DateTime(2020, 5, 6, 7, 8, 9, DateTimeKind.Utc);
-   DynamicInvoker.SetFileWriteTimeUtc(second, when.AddDays(2));
-   Assert.Equal(when.AddDays(2), File.GetLastWriteTimeUtc(second));
-   DynamicInvoker.SetFileWriteTimeLocal(second, when.ToLocalTime());
+   DynamicInvoker.SetFileWriteTimeUtc(second, when);
    Assert.Equal(when, File.GetLastWriteTimeUtc(second));
+   DynamicInvoker.SetFileWriteTimeLocal(second, when.AddDays(2).ToLocalTime());
+   Assert.Equal(when.AddDays(2), File.GetLastWriteTimeUtc(second));
    DynamicInvoker.SetDirectoryWriteTimeUtc(folder, when);
    Assert.Equal(when, Directory.GetLastWriteTimeUtc(folder));
    DynamicInvoker.SetFileAttributes(second, FileAttributes.ReadOnly);
@@ -217,14 +217,38 @@ namespace ComInterop.Tests
   private sealed class Caller : IValueProvider, IBitReader, IStreamProcessor
   {
    internal bool Flag;
-   public object hf() { return "value"; }
-   public object hj() { return "name"; }
-   public object i6h() { return 7; }
-   public IDescriptor hg() { return (IDescriptor)2; }
-   public void yYS(bool o) { Flag = o; }
-   public uint A5NmvudEbt(int o) { return (uint)o * 2; }
-   public uint hk() { return 11u; }
-   public int AC1fjf34je(Stream o) { return (int)o.Length; }
+   public object hf()
+   {
+    return "value";
+   }
+   public object hj()
+   {
+    return "name";
+   }
+   public object i6h()
+   {
+    return 7;
+   }
+   public IDescriptor hg()
+   {
+    return (IDescriptor)2;
+   }
+   public void yYS(bool o)
+   {
+    Flag = o;
+   }
+   public uint A5NmvudEbt(int o)
+   {
+    return (uint)o * 2;
+   }
+   public uint hk()
+   {
+    return 11u;
+   }
+   public int AC1fjf34je(Stream o)
+   {
+    return (int)o.Length;
+   }
   }
   [Fact]
   public void ProvidersAndReaders()
