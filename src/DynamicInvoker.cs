@@ -34,7 +34,7 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object ReadProviderValue(object o)
   {
-   return ((IValueProvider)o).hf();
+   return ((IValueProvider)o).ReadValue();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object BoxShort(short o)
@@ -181,7 +181,7 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object ReadSourceData(object o)
   {
-   return ((IStreamSource)o).IO3();
+   return ((IStreamSource)o).ReadData();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static void WriteStreamTo(object o, object @as)
@@ -196,7 +196,7 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static int GetCounterValue(object o)
   {
-   return ((ICounter)o).eh();
+   return ((ICounter)o).GetValue();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static void SetFileCreationTimeUtc(object o, DateTime @as)
@@ -381,12 +381,12 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object ReadProviderName(object o)
   {
-   return ((IValueProvider)o).hj();
+   return ((IValueProvider)o).ReadName();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object ReadProviderIndex(object o)
   {
-   return ((IValueProvider)o).i6h();
+   return ((IValueProvider)o).ReadIndex();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static void SetEntryFlag(object o, bool @as, object by)
@@ -442,7 +442,7 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static IDescriptor GetProviderDescriptor(object o)
   {
-   return ((IValueProvider)o).hg();
+   return ((IValueProvider)o).GetDescriptor();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static long GetStoreLength(object o)
@@ -550,7 +550,7 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static long GetPosition(object o)
   {
-   return ((IPositionSource)o).fo();
+   return ((IPositionSource)o).GetPosition();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static int GetCodePage(object o)
@@ -566,17 +566,17 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static void SetFlag(object o, bool @as)
   {
-   ((IBitReader)o).yYS(@as);
+   ((IBitReader)o).SetFlag(@as);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static uint ReadBits(object o, int @as)
   {
-   return ((IBitReader)o).A5NmvudEbt(@as);
+   return ((IBitReader)o).ReadBits(@as);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static uint ReadUnsignedValue(object o)
   {
-   return ((IBitReader)o).hk();
+   return ((IBitReader)o).ReadUnsignedValue();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static void InvokeArchiveWrite(object o, object @as, object by)
@@ -599,7 +599,7 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static int ProcessStream(object o, object @as)
   {
-   return ((IStreamProcessor)o).AC1fjf34je((Stream)@as);
+   return ((IStreamProcessor)o).Process((Stream)@as);
   }
   /// <summary>
   /// Setting Position throws NotSupportedException when CanSeek is false, so check IsStreamSeekable

@@ -2,8 +2,8 @@ namespace gcTmjktdAMgFXbNojRl
 {
  internal interface IBitReader
  {
-  void yYS(bool o);
-  uint A5NmvudEbt(int o);
-  uint hk();
+  void SetFlag(bool o);
+  uint ReadBits(int o);
+  uint ReadUnsignedValue();
  }
 }

@@ -2,6 +2,6 @@ namespace sxYiP6QzYrwIIQ5Cidy
 {
  internal interface ICounter
  {
-  int eh();
+  int GetValue();
  }
 }

@@ -2,6 +2,6 @@ namespace FWsscEtFm1ZxhaP7fUb
 {
  internal interface IPositionSource
  {
-  long fo();
+  long GetPosition();
  }
 }

@@ -3,6 +3,6 @@ namespace AkKbEbQwOGxWd4a5TKp
 {
  internal interface IStreamProcessor
  {
-  int AC1fjf34je(Stream o);
+  int Process(Stream o);
  }
 }

@@ -2,6 +2,6 @@ namespace jjvGUiQ3C00FW2bDyf7
 {
  internal interface IStreamSource
  {
-  object IO3();
+  object ReadData();
  }
 }

@@ -3,9 +3,9 @@ namespace npvXn5t3xNLkHYne5JX
 {
  internal interface IValueProvider
  {
-  object hf();
-  object hj();
-  object i6h();
-  IDescriptor hg();
+  object ReadValue();
+  object ReadName();
+  object ReadIndex();
+  IDescriptor GetDescriptor();
  }
 }

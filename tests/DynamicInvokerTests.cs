@@ -217,35 +217,35 @@ namespace ComInterop.Tests
   private sealed class Caller : IValueProvider, IBitReader, IStreamProcessor
   {
    internal bool Flag;
-   public object hf()
+   public object ReadValue()
    {
     return "value";
    }
-   public object hj()
+   public object ReadName()
    {
     return "name";
    }
-   public object i6h()
+   public object ReadIndex()
    {
     return 7;
    }
-   public IDescriptor hg()
+   public IDescriptor GetDescriptor()
    {
     return (IDescriptor)2;
    }
-   public void yYS(bool o)
+   public void SetFlag(bool o)
    {
     Flag = o;
    }
-   public uint A5NmvudEbt(int o)
+   public uint ReadBits(int o)
    {
     return (uint)o * 2;
    }
-   public uint hk()
+   public uint ReadUnsignedValue()
    {
     return 11u;
    }
-   public int AC1fjf34je(Stream o)
+   public int Process(Stream o)
    {
     return (int)o.Length;
    }
