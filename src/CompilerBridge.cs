@@ -8,11 +8,11 @@ namespace h1vYVOQVyOwo7wywP4o
   private readonly Dictionary<string, DynamicInvoker> entries = new Dictionary<string, DynamicInvoker>();
   private readonly HashSet<DynamicInvoker> flagged = new HashSet<DynamicInvoker>();
   private long length;
-  internal void IEpwEJeRLC(DynamicInvoker o)
+  internal void RegisterEntry(DynamicInvoker o)
   {
    entries[(string)o.n0nKimsWtr()] = o;
   }
-  internal bool o3Yo3tXwUH(DynamicInvoker o, string @as, bool by)
+  internal bool TryOpenEntry(DynamicInvoker o, string @as, bool by)
   {
    if (!by && entries.ContainsKey(@as))
    {
@@ -21,17 +21,17 @@ namespace h1vYVOQVyOwo7wywP4o
    entries[@as] = o;
    return true;
   }
-  internal bool V75oJfa093(DynamicInvoker o, string @as)
+  internal bool ContainsEntry(DynamicInvoker o, string @as)
   {
-   return DNRxXmPkyr(@as) == o;
+   return GetEntry(@as) == o;
   }
-  internal object DNRxXmPkyr(string o)
+  internal object GetEntry(string o)
   {
    DynamicInvoker held;
    entries.TryGetValue(o, out held);
    return held;
   }
-  internal bool T4MoYgKlPw(DynamicInvoker o, long @as, long by)
+  internal bool TryMoveRange(DynamicInvoker o, long @as, long by)
   {
    if (by < @as || !entries.ContainsValue(o))
    {
@@ -40,7 +40,7 @@ namespace h1vYVOQVyOwo7wywP4o
    length += by - @as;
    return true;
   }
-  internal void w4gwHpBC3P(bool o, DynamicInvoker @as)
+  internal void SetEntryFlag(bool o, DynamicInvoker @as)
   {
    if (o)
    {
@@ -51,19 +51,19 @@ namespace h1vYVOQVyOwo7wywP4o
     flagged.Remove(@as);
    }
   }
-  internal bool FMIgQ7GU5e()
+  internal bool HasFlaggedEntry()
   {
    return flagged.Count > 0;
   }
-  internal object ficxdMTlfb()
+  internal object GetNames()
   {
    return entries.Keys.ToArray();
   }
-  internal bool VAYgPw1wBP()
+  internal bool IsEmpty()
   {
    return entries.Count == 0;
   }
-  internal long eMSxV6M01Q()
+  internal long GetLength()
   {
    return length;
   }

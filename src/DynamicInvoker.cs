@@ -54,17 +54,17 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static bool TryMoveRange(object o, object @as, long by, long @do)
   {
-   return ((CompilerBridge)o).T4MoYgKlPw((DynamicInvoker)@as, by, @do);
+   return ((CompilerBridge)o).TryMoveRange((DynamicInvoker)@as, by, @do);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static bool TryOpenEntry(object o, object @as, object by, bool @do)
   {
-   return ((CompilerBridge)o).o3Yo3tXwUH((DynamicInvoker)@as, (string)by, @do);
+   return ((CompilerBridge)o).TryOpenEntry((DynamicInvoker)@as, (string)by, @do);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static bool ContainsEntry(object o, object @as, object by)
   {
-   return ((CompilerBridge)o).V75oJfa093((DynamicInvoker)@as, (string)by);
+   return ((CompilerBridge)o).ContainsEntry((DynamicInvoker)@as, (string)by);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static void SetFileAttributes(object o, FileAttributes @as)
@@ -82,12 +82,12 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static bool CheckStoreState(object o)
   {
-   return ((CompilerBridge)o).FMIgQ7GU5e();
+   return ((CompilerBridge)o).HasFlaggedEntry();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object GetStoreInfo(object o)
   {
-   return ((CompilerBridge)o).ficxdMTlfb();
+   return ((CompilerBridge)o).GetNames();
   }
   /// <summary>
   /// The object array is passed as the params array itself, so its elements fill {0}, {1} and so
@@ -106,7 +106,7 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object GetPlatformHandle()
   {
-   return Converter.PeD7qJ1B7i();
+   return Converter.GetCurrentProcess();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object GetParentDirectory(object o)
@@ -164,7 +164,7 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object GetStoreItem(object o, object @as)
   {
-   return ((CompilerBridge)o).DNRxXmPkyr((string)@as);
+   return ((CompilerBridge)o).GetEntry((string)@as);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object EnsureDirectory(object o)
@@ -186,7 +186,7 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static void WriteStreamTo(object o, object @as)
   {
-   ((IStreamContainer)o).n3H7Q1kjYg((Stream)@as);
+   ((IStreamContainer)o).WriteTo((Stream)@as);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static void WriteBytes(object o, object @as, int by, int @do)
@@ -259,12 +259,12 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static void AppendText(object o, object @as)
   {
-   ((IStreamContainer)o).x8o((string)@as);
+   ((IStreamContainer)o).AppendText((string)@as);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object BuildStreamResult(object o, int @as, object by)
   {
-   return IStreamContainer.cs27A8TmT9(o, @as, by);
+   return IStreamContainer.Create(o, @as, by);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object ReplaceChar(object o, char @as, char by)
@@ -293,12 +293,12 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object ResolvePlatformValue(object o)
   {
-   return Converter.jLm7W3srj1(o);
+   return Converter.GetFullPath(o);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static bool IsStoreEmpty(object o)
   {
-   return ((CompilerBridge)o).VAYgPw1wBP();
+   return ((CompilerBridge)o).IsEmpty();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object GetHelperState(object o)
@@ -308,7 +308,7 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static int GetPlatformCount(object o)
   {
-   return Converter.UNS7vWkjtr(o);
+   return Converter.CountEntries(o);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static bool CheckIntFlag(int o)
@@ -349,12 +349,12 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static void RegisterEntry(object o, object @as)
   {
-   ((CompilerBridge)o).IEpwEJeRLC((DynamicInvoker)@as);
+   ((CompilerBridge)o).RegisterEntry((DynamicInvoker)@as);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static long ReadPlatformLong(object o, int @as)
   {
-   return Converter.UN67f7OxXy(o, @as);
+   return Converter.ReadInt64(o, @as);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static long ReadInt64At(object o, int @as)
@@ -371,7 +371,7 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static int GetStreamLength2(object o)
   {
-   return ((IStreamContainer)o).fu();
+   return ((IStreamContainer)o).GetLength();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static int CompareObjects(object o, object @as)
@@ -391,7 +391,7 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static void SetEntryFlag(object o, bool @as, object by)
   {
-   ((CompilerBridge)o).w4gwHpBC3P(@as, (DynamicInvoker)by);
+   ((CompilerBridge)o).SetEntryFlag(@as, (DynamicInvoker)by);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static void CloseHandle(object o)
@@ -411,7 +411,7 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static int GetPlatformFlags(object o)
   {
-   return Converter.RFK7js0h5H(o);
+   return Converter.GetAttributes(o);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static short ReadInt16At(object o, int @as)
@@ -447,7 +447,7 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static long GetStoreLength(object o)
   {
-   return ((CompilerBridge)o).eMSxV6M01Q();
+   return ((CompilerBridge)o).GetLength();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static void CopyBlockBytes(object o, int @as, object by, int @do, int @if)
@@ -540,7 +540,7 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static long GetPlatformPosition(object o)
   {
-   return Converter.HeF7pvS3E6(o);
+   return Converter.GetPosition(o);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static ContentSetting InvokeQuery(object o, object @as, object by)
@@ -561,7 +561,7 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static int GetDateKey(DateTime o)
   {
-   return Converter.N357gXJt3E(o);
+   return Converter.ToDateKey(o);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static void SetFlag(object o, bool @as)
