@@ -10,7 +10,7 @@ namespace h1vYVOQVyOwo7wywP4o
   private long length;
   internal void RegisterEntry(DynamicInvoker o)
   {
-   entries[(string)o.n0nKimsWtr()] = o;
+   entries[(string)o.GetName()] = o;
   }
   internal bool TryOpenEntry(DynamicInvoker o, string @as, bool by)
   {

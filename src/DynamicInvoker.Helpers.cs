@@ -19,54 +19,54 @@ namespace ComInterop
    entry = @as;
    process = by;
   }
-  internal object n0nKimsWtr()
+  internal object GetName()
   {
    return name;
   }
-  internal object VV4K2j7vg1()
+  internal object GetBytesRead()
   {
    return read.ToArray();
   }
-  internal void X2NNcbbMuJ()
+  internal void ClearBytesRead()
   {
    read.SetLength(0);
   }
-  internal int hosI1OlDrC(Stream o, short @as)
+  internal int ReadFrom(Stream o, short @as)
   {
    byte[] buffer = new byte[@as];
    int count = o.Read(buffer, 0, @as);
    read.Write(buffer, 0, count);
    return count;
   }
-  internal FileEntryInfo y9VKN58eTD()
+  internal FileEntryInfo GetEntryInfo()
   {
    return entry;
   }
-  internal ProcessInfo WHlKpTJFgH()
+  internal ProcessInfo GetEntryProcessInfo()
   {
    return process;
   }
-  private static object OfsI8Wx2wd(short o)
+  private static object Box(short o)
   {
    return o;
   }
-  private static object aoaIIlPj8O(uint o)
+  private static object Box(uint o)
   {
    return o;
   }
-  private static void IUPIF1d7WP(short o, object @as, object by)
+  private static void WriteShort(short o, object @as, object by)
   {
    byte[] scratch = (byte[])by;
    scratch[0] = (byte)o;
    scratch[1] = (byte)(o >> 8);
    ((Stream)@as).Write(scratch, 0, 2);
   }
-  private static void MOGIKJwTwm(FileEntryInfo o, object @as, uint by)
+  private static void WriteEntry(FileEntryInfo o, object @as, uint by)
   {
    ((Stream)@as).Write(BitConverter.GetBytes((int)o), 0, 4);
    ((Stream)@as).Write(BitConverter.GetBytes(by), 0, 4);
   }
-  private static void SuHIkkxckL(object o, object @as, object by)
+  private static void CopyStream(object o, object @as, object by)
   {
    byte[] buffer = (byte[])by;
    int count;
@@ -75,31 +75,31 @@ namespace ComInterop
     ((Stream)@as).Write(buffer, 0, count);
    }
   }
-  private static void bnvIyAGeWG(object o)
+  private static void DisposeHandle(object o)
   {
    ((SafeHandle)o).Dispose();
   }
-  private static void FrgInHPupd(object o)
+  private static void CloseWaitHandle(object o)
   {
    ((WaitHandle)o).Close();
   }
-  private static void HRSI0ho454(object o)
+  private static void Flush(object o)
   {
    ((Stream)o).Flush();
   }
-  private static bool n1wIRuadWm(int o)
+  private static bool IsNotZero(int o)
   {
    return o != 0;
   }
-  private static bool DjgN1ZDlNr(int o)
+  private static bool FitsInShort(int o)
   {
    return o >= short.MinValue && o <= short.MaxValue;
   }
-  private static int AKLIARgg5s(object o, object @as)
+  private static int Compare(object o, object @as)
   {
    return Comparer.Default.Compare(o, @as);
   }
-  private static bool liGIS7cA1T(object o, object @as)
+  private static bool IsSameReference(object o, object @as)
   {
    return ReferenceEquals(o, @as);
   }

@@ -39,17 +39,17 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object BoxShort(short o)
   {
-   return OfsI8Wx2wd(o);
+   return Box(o);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static void ForwardShortWrite(short o, object @as, object by)
   {
-   IUPIF1d7WP(o, @as, by);
+   WriteShort(o, @as, by);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static void ForwardEntryWrite(FileEntryInfo o, object @as, uint by)
   {
-   MOGIKJwTwm(o, @as, by);
+   WriteEntry(o, @as, by);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static bool TryMoveRange(object o, object @as, long by, long @do)
@@ -101,7 +101,7 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static void ForwardCopy(object o, object @as, object by)
   {
-   SuHIkkxckL(o, @as, by);
+   CopyStream(o, @as, by);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object GetPlatformHandle()
@@ -153,7 +153,7 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static void ReleaseHandle(object o)
   {
-   bnvIyAGeWG(o);
+   DisposeHandle(o);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static bool StringContains(object o, object @as)
@@ -249,7 +249,7 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object BoxUnsigned(uint o)
   {
-   return aoaIIlPj8O(o);
+   return Box(o);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object CombineObjects(object o, object @as)
@@ -303,7 +303,7 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object GetHelperState(object o)
   {
-   return ((DynamicInvoker)o).VV4K2j7vg1();
+   return ((DynamicInvoker)o).GetBytesRead();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static int GetPlatformCount(object o)
@@ -313,12 +313,12 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static bool CheckIntFlag(int o)
   {
-   return n1wIRuadWm(o);
+   return IsNotZero(o);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static bool CheckIntRange(int o)
   {
-   return DjgN1ZDlNr(o);
+   return FitsInShort(o);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object GetUtf8Encoding()
@@ -329,7 +329,7 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object GetHelperName(object o)
   {
-   return ((DynamicInvoker)o).n0nKimsWtr();
+   return ((DynamicInvoker)o).GetName();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object DecodeBytes(object o, object @as)
@@ -339,12 +339,12 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static void ResetHelper(object o)
   {
-   ((DynamicInvoker)o).X2NNcbbMuJ();
+   ((DynamicInvoker)o).ClearBytesRead();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static int ReadFromStream(object o, object @as, short by)
   {
-   return ((DynamicInvoker)o).hosI1OlDrC((Stream)@as, by);
+   return ((DynamicInvoker)o).ReadFrom((Stream)@as, by);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static void RegisterEntry(object o, object @as)
@@ -366,7 +366,7 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static FileEntryInfo GetFileEntry(object o)
   {
-   return ((DynamicInvoker)o).y9VKN58eTD();
+   return ((DynamicInvoker)o).GetEntryInfo();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static int GetStreamLength2(object o)
@@ -376,7 +376,7 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static int CompareObjects(object o, object @as)
   {
-   return AKLIARgg5s(o, @as);
+   return Compare(o, @as);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object ReadProviderName(object o)
@@ -396,17 +396,17 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static void CloseHandle(object o)
   {
-   FrgInHPupd(o);
+   CloseWaitHandle(o);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static bool IsSameObject(object o, object @as)
   {
-   return liGIS7cA1T(o, @as);
+   return IsSameReference(o, @as);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static void FlushBuffer(object o)
   {
-   HRSI0ho454(o);
+   Flush(o);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static int GetPlatformFlags(object o)
@@ -613,7 +613,7 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static ProcessInfo GetProcessInfo(object o)
   {
-   return ((DynamicInvoker)o).WHlKpTJFgH();
+   return ((DynamicInvoker)o).GetEntryProcessInfo();
   }
  }
 }
