@@ -254,7 +254,7 @@ namespace ComInterop
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object CombineObjects(object o, object @as)
   {
-   return XKVViMtefwSMYNYJe2b.ip6Tll9LpP(o, @as);
+   return Paths.Combine(o, @as);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static void AppendText(object o, object @as)

@@ -1,9 +1,9 @@
 using System.IO;
 namespace xVONwaQoNmpldUDLLBl
 {
- internal static class XKVViMtefwSMYNYJe2b
+ internal static class Paths
  {
-  internal static object ip6Tll9LpP(object o, object @as)
+  internal static object Combine(object o, object @as)
   {
    return Path.Combine((string)o, (string)@as);
   }
