@@ -8,47 +8,47 @@ namespace h1vYVOQVyOwo7wywP4o
   private readonly Dictionary<string, DynamicInvoker> entries = new Dictionary<string, DynamicInvoker>();
   private readonly HashSet<DynamicInvoker> flagged = new HashSet<DynamicInvoker>();
   private long length;
-  internal void RegisterEntry(DynamicInvoker o)
+  internal void RegisterEntry(DynamicInvoker entry)
   {
-   entries[(string)o.GetName()] = o;
+   entries[(string)entry.GetName()] = entry;
   }
-  internal bool TryOpenEntry(DynamicInvoker o, string @as, bool by)
+  internal bool TryOpenEntry(DynamicInvoker entry, string name, bool replace)
   {
-   if (!by && entries.ContainsKey(@as))
+   if (!replace && entries.ContainsKey(name))
    {
     return false;
    }
-   entries[@as] = o;
+   entries[name] = entry;
    return true;
   }
-  internal bool ContainsEntry(DynamicInvoker o, string @as)
+  internal bool ContainsEntry(DynamicInvoker entry, string name)
   {
-   return GetEntry(@as) == o;
+   return GetEntry(name) == entry;
   }
-  internal object GetEntry(string o)
+  internal object GetEntry(string name)
   {
    DynamicInvoker held;
-   entries.TryGetValue(o, out held);
+   entries.TryGetValue(name, out held);
    return held;
   }
-  internal bool TryMoveRange(DynamicInvoker o, long @as, long by)
+  internal bool TryMoveRange(DynamicInvoker entry, long start, long end)
   {
-   if (by < @as || !entries.ContainsValue(o))
+   if (end < start || !entries.ContainsValue(entry))
    {
     return false;
    }
-   length += by - @as;
+   length += end - start;
    return true;
   }
-  internal void SetEntryFlag(bool o, DynamicInvoker @as)
+  internal void SetEntryFlag(bool flag, DynamicInvoker entry)
   {
-   if (o)
+   if (flag)
    {
-    flagged.Add(@as);
+    flagged.Add(entry);
    }
    else
    {
-    flagged.Remove(@as);
+    flagged.Remove(entry);
    }
   }
   internal bool HasFlaggedEntry()

@@ -9,32 +9,32 @@ namespace Interop.Wrappers
   {
    return Process.GetCurrentProcess();
   }
-  internal static object GetFullPath(object o)
+  internal static object GetFullPath(object path)
   {
-   return Path.GetFullPath((string)o);
+   return Path.GetFullPath((string)path);
   }
-  internal static int CountEntries(object o)
+  internal static int CountEntries(object path)
   {
-   return Directory.GetFileSystemEntries((string)o).Length;
+   return Directory.GetFileSystemEntries((string)path).Length;
   }
-  internal static long ReadInt64(object o, int @as)
+  internal static long ReadInt64(object stream, int count)
   {
    // Bytes that the stream does not give stay 0, so fewer than 8 read as the low bytes.
    byte[] buffer = new byte[8];
-   ((Stream)o).Read(buffer, 0, @as);
+   ((Stream)stream).Read(buffer, 0, count);
    return BitConverter.ToInt64(buffer, 0);
   }
-  internal static int GetAttributes(object o)
+  internal static int GetAttributes(object path)
   {
-   return (int)File.GetAttributes((string)o);
+   return (int)File.GetAttributes((string)path);
   }
-  internal static long GetPosition(object o)
+  internal static long GetPosition(object stream)
   {
-   return ((Stream)o).Position;
+   return ((Stream)stream).Position;
   }
-  internal static int ToDateKey(DateTime o)
+  internal static int ToDateKey(DateTime date)
   {
-   return o.Year * 10000 + o.Month * 100 + o.Day;
+   return date.Year * 10000 + date.Month * 100 + date.Day;
   }
  }
 }

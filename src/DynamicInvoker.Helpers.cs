@@ -10,14 +10,14 @@ namespace ComInterop
  internal sealed partial class DynamicInvoker
  {
   private readonly string name;
-  private readonly FileEntryInfo entry;
-  private readonly ProcessInfo process;
-  private readonly MemoryStream read = new MemoryStream();
-  internal DynamicInvoker(string o, FileEntryInfo @as, ProcessInfo by)
+  private readonly FileEntryInfo entryInfo;
+  private readonly ProcessInfo processInfo;
+  private readonly MemoryStream bytesRead = new MemoryStream();
+  internal DynamicInvoker(string name, FileEntryInfo entryInfo, ProcessInfo processInfo)
   {
-   name = o;
-   entry = @as;
-   process = by;
+   this.name = name;
+   this.entryInfo = entryInfo;
+   this.processInfo = processInfo;
   }
   internal object GetName()
   {
@@ -25,83 +25,83 @@ namespace ComInterop
   }
   internal object GetBytesRead()
   {
-   return read.ToArray();
+   return bytesRead.ToArray();
   }
   internal void ClearBytesRead()
   {
-   read.SetLength(0);
+   bytesRead.SetLength(0);
   }
-  internal int ReadFrom(Stream o, short @as)
+  internal int ReadFrom(Stream stream, short maxCount)
   {
-   byte[] buffer = new byte[@as];
-   int count = o.Read(buffer, 0, @as);
-   read.Write(buffer, 0, count);
+   byte[] buffer = new byte[maxCount];
+   int count = stream.Read(buffer, 0, maxCount);
+   bytesRead.Write(buffer, 0, count);
    return count;
   }
   internal FileEntryInfo GetEntryInfo()
   {
-   return entry;
+   return entryInfo;
   }
   internal ProcessInfo GetEntryProcessInfo()
   {
-   return process;
+   return processInfo;
   }
-  private static object Box(short o)
+  private static object Box(short value)
   {
-   return o;
+   return value;
   }
-  private static object Box(uint o)
+  private static object Box(uint value)
   {
-   return o;
+   return value;
   }
-  private static void WriteShort(short o, object @as, object by)
+  private static void WriteShort(short value, object stream, object buffer)
   {
-   byte[] scratch = (byte[])by;
-   scratch[0] = (byte)o;
-   scratch[1] = (byte)(o >> 8);
-   ((Stream)@as).Write(scratch, 0, 2);
+   byte[] scratch = (byte[])buffer;
+   scratch[0] = (byte)value;
+   scratch[1] = (byte)(value >> 8);
+   ((Stream)stream).Write(scratch, 0, 2);
   }
-  private static void WriteEntry(FileEntryInfo o, object @as, uint by)
+  private static void WriteEntry(FileEntryInfo entry, object stream, uint value)
   {
-   ((Stream)@as).Write(BitConverter.GetBytes((int)o), 0, 4);
-   ((Stream)@as).Write(BitConverter.GetBytes(by), 0, 4);
+   ((Stream)stream).Write(BitConverter.GetBytes((int)entry), 0, 4);
+   ((Stream)stream).Write(BitConverter.GetBytes(value), 0, 4);
   }
-  private static void CopyStream(object o, object @as, object by)
+  private static void CopyStream(object source, object target, object buffer)
   {
-   byte[] buffer = (byte[])by;
+   byte[] scratch = (byte[])buffer;
    int count;
-   while ((count = ((Stream)o).Read(buffer, 0, buffer.Length)) > 0)
+   while ((count = ((Stream)source).Read(scratch, 0, scratch.Length)) > 0)
    {
-    ((Stream)@as).Write(buffer, 0, count);
+    ((Stream)target).Write(scratch, 0, count);
    }
   }
-  private static void DisposeHandle(object o)
+  private static void DisposeHandle(object handle)
   {
-   ((SafeHandle)o).Dispose();
+   ((SafeHandle)handle).Dispose();
   }
-  private static void CloseWaitHandle(object o)
+  private static void CloseWaitHandle(object handle)
   {
-   ((WaitHandle)o).Close();
+   ((WaitHandle)handle).Close();
   }
-  private static void Flush(object o)
+  private static void Flush(object stream)
   {
-   ((Stream)o).Flush();
+   ((Stream)stream).Flush();
   }
-  private static bool IsNotZero(int o)
+  private static bool IsNotZero(int value)
   {
-   return o != 0;
+   return value != 0;
   }
-  private static bool FitsInShort(int o)
+  private static bool FitsInShort(int value)
   {
-   return o >= short.MinValue && o <= short.MaxValue;
+   return value >= short.MinValue && value <= short.MaxValue;
   }
-  private static int Compare(object o, object @as)
+  private static int Compare(object first, object second)
   {
-   return Comparer.Default.Compare(o, @as);
+   return Comparer.Default.Compare(first, second);
   }
-  private static bool IsSameReference(object o, object @as)
+  private static bool IsSameReference(object first, object second)
   {
-   return ReferenceEquals(o, @as);
+   return ReferenceEquals(first, second);
   }
  }
 }

@@ -32,76 +32,76 @@ namespace ComInterop
   /// runtime type throws InvalidCastException here, not at the call site.
   /// </summary>
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object ReadProviderValue(object o)
+  internal static object ReadProviderValue(object provider)
   {
-   return ((IValueProvider)o).ReadValue();
+   return ((IValueProvider)provider).ReadValue();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object BoxShort(short o)
+  internal static object BoxShort(short value)
   {
-   return Box(o);
+   return Box(value);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void ForwardShortWrite(short o, object @as, object by)
+  internal static void ForwardShortWrite(short value, object stream, object buffer)
   {
-   WriteShort(o, @as, by);
+   WriteShort(value, stream, buffer);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void ForwardEntryWrite(FileEntryInfo o, object @as, uint by)
+  internal static void ForwardEntryWrite(FileEntryInfo entry, object stream, uint value)
   {
-   WriteEntry(o, @as, by);
+   WriteEntry(entry, stream, value);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static bool TryMoveRange(object o, object @as, long by, long @do)
+  internal static bool TryMoveRange(object store, object entry, long start, long end)
   {
-   return ((CompilerBridge)o).TryMoveRange((DynamicInvoker)@as, by, @do);
+   return ((CompilerBridge)store).TryMoveRange((DynamicInvoker)entry, start, end);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static bool TryOpenEntry(object o, object @as, object by, bool @do)
+  internal static bool TryOpenEntry(object store, object entry, object name, bool replace)
   {
-   return ((CompilerBridge)o).TryOpenEntry((DynamicInvoker)@as, (string)by, @do);
+   return ((CompilerBridge)store).TryOpenEntry((DynamicInvoker)entry, (string)name, replace);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static bool ContainsEntry(object o, object @as, object by)
+  internal static bool ContainsEntry(object store, object entry, object name)
   {
-   return ((CompilerBridge)o).ContainsEntry((DynamicInvoker)@as, (string)by);
+   return ((CompilerBridge)store).ContainsEntry((DynamicInvoker)entry, (string)name);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void SetFileAttributes(object o, FileAttributes @as)
+  internal static void SetFileAttributes(object path, FileAttributes attributes)
   {
    // Clearing ReadOnly here lets a later delete or overwrite of the file succeed.
-   File.SetAttributes((string)o, @as);
+   File.SetAttributes((string)path, attributes);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void DeleteFile(object o)
+  internal static void DeleteFile(object path)
   {
    // No exception when the file is missing. A missing folder in the path throws
    // DirectoryNotFoundException, and a read-only file throws UnauthorizedAccessException.
-   File.Delete((string)o);
+   File.Delete((string)path);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static bool CheckStoreState(object o)
+  internal static bool CheckStoreState(object store)
   {
-   return ((CompilerBridge)o).HasFlaggedEntry();
+   return ((CompilerBridge)store).HasFlaggedEntry();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object GetStoreInfo(object o)
+  internal static object GetStoreInfo(object store)
   {
-   return ((CompilerBridge)o).GetNames();
+   return ((CompilerBridge)store).GetNames();
   }
   /// <summary>
   /// The object array is passed as the params array itself, so its elements fill {0}, {1} and so
   /// on.
   /// </summary>
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void WriteFormattedLine(object o, object @as, object by)
+  internal static void WriteFormattedLine(object writer, object format, object args)
   {
-   ((TextWriter)o).WriteLine((string)@as, (object[])by);
+   ((TextWriter)writer).WriteLine((string)format, (object[])args);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void ForwardCopy(object o, object @as, object by)
+  internal static void ForwardCopy(object source, object target, object buffer)
   {
-   CopyStream(o, @as, by);
+   CopyStream(source, target, buffer);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object GetPlatformHandle()
@@ -109,28 +109,28 @@ namespace ComInterop
    return Converter.GetCurrentProcess();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object GetParentDirectory(object o)
+  internal static object GetParentDirectory(object path)
   {
    // Returns null for a root path, so the result needs a null check before it is used as a path.
-   return Path.GetDirectoryName((string)o);
+   return Path.GetDirectoryName((string)path);
   }
   /// <summary>
   /// For a Stream, Close and Dispose do the same work, and a second call is allowed.
   /// </summary>
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void CloseStream(object o)
+  internal static void CloseStream(object stream)
   {
-   ((Stream)o).Close();
+   ((Stream)stream).Close();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void DisposeObject(object o)
+  internal static void DisposeObject(object disposable)
   {
-   ((IDisposable)o).Dispose();
+   ((IDisposable)disposable).Dispose();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void DisposeStream(object o)
+  internal static void DisposeStream(object stream)
   {
-   ((Stream)o).Dispose();
+   ((Stream)stream).Dispose();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object CreateRandomFileName()
@@ -139,186 +139,186 @@ namespace ComInterop
    return Path.GetRandomFileName();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object JoinThreeStrings(object o, object @as, object by)
+  internal static object JoinThreeStrings(object first, object second, object third)
   {
    // Null arguments count as empty strings.
-   return string.Concat((string)o, (string)@as, (string)by);
+   return string.Concat((string)first, (string)second, (string)third);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void MoveFile(object o, object @as)
+  internal static void MoveFile(object source, object target)
   {
    // Throws IOException if the destination exists, because .NET 4.0 has no overwrite overload.
-   File.Move((string)o, (string)@as);
+   File.Move((string)source, (string)target);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void ReleaseHandle(object o)
+  internal static void ReleaseHandle(object handle)
   {
-   DisposeHandle(o);
+   DisposeHandle(handle);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static bool StringContains(object o, object @as)
+  internal static bool StringContains(object text, object value)
   {
    // The match is ordinal. A null second argument throws ArgumentNullException.
-   return ((string)o).Contains((string)@as);
+   return ((string)text).Contains((string)value);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object GetStoreItem(object o, object @as)
+  internal static object GetStoreItem(object store, object name)
   {
-   return ((CompilerBridge)o).GetEntry((string)@as);
+   return ((CompilerBridge)store).GetEntry((string)name);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object EnsureDirectory(object o)
+  internal static object EnsureDirectory(object path)
   {
    // No error when the folder already exists. Missing parent folders are created too.
-   return Directory.CreateDirectory((string)o);
+   return Directory.CreateDirectory((string)path);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object FormatString(object o, object @as, object by)
+  internal static object FormatString(object format, object first, object second)
   {
    // Only {0} and {1} can be filled. A higher format item throws FormatException.
-   return string.Format((string)o, @as, by);
+   return string.Format((string)format, first, second);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object ReadSourceData(object o)
+  internal static object ReadSourceData(object source)
   {
-   return ((IStreamSource)o).ReadData();
+   return ((IStreamSource)source).ReadData();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void WriteStreamTo(object o, object @as)
+  internal static void WriteStreamTo(object container, object stream)
   {
-   ((IStreamContainer)o).WriteTo((Stream)@as);
+   ((IStreamContainer)container).WriteTo((Stream)stream);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void WriteBytes(object o, object @as, int by, int @do)
+  internal static void WriteBytes(object stream, object buffer, int offset, int count)
   {
-   ((Stream)o).Write((byte[])@as, by, @do);
+   ((Stream)stream).Write((byte[])buffer, offset, count);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static int GetCounterValue(object o)
+  internal static int GetCounterValue(object counter)
   {
-   return ((ICounter)o).GetValue();
+   return ((ICounter)counter).GetValue();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void SetFileCreationTimeUtc(object o, DateTime @as)
+  internal static void SetFileCreationTimeUtc(object path, DateTime time)
   {
-   File.SetCreationTimeUtc((string)o, @as);
+   File.SetCreationTimeUtc((string)path, time);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void SetFileAccessTimeUtc(object o, DateTime @as)
+  internal static void SetFileAccessTimeUtc(object path, DateTime time)
   {
-   File.SetLastAccessTimeUtc((string)o, @as);
+   File.SetLastAccessTimeUtc((string)path, time);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void SetFileWriteTimeUtc(object o, DateTime @as)
+  internal static void SetFileWriteTimeUtc(object path, DateTime time)
   {
-   File.SetLastWriteTimeUtc((string)o, @as);
+   File.SetLastWriteTimeUtc((string)path, time);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void SetDirectoryCreationTimeUtc(object o, DateTime @as)
+  internal static void SetDirectoryCreationTimeUtc(object path, DateTime time)
   {
-   Directory.SetCreationTimeUtc((string)o, @as);
+   Directory.SetCreationTimeUtc((string)path, time);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void SetDirectoryAccessTimeUtc(object o, DateTime @as)
+  internal static void SetDirectoryAccessTimeUtc(object path, DateTime time)
   {
-   Directory.SetLastAccessTimeUtc((string)o, @as);
+   Directory.SetLastAccessTimeUtc((string)path, time);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void SetDirectoryWriteTimeUtc(object o, DateTime @as)
+  internal static void SetDirectoryWriteTimeUtc(object path, DateTime time)
   {
-   Directory.SetLastWriteTimeUtc((string)o, @as);
+   Directory.SetLastWriteTimeUtc((string)path, time);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void SetFileWriteTimeLocal(object o, DateTime @as)
+  internal static void SetFileWriteTimeLocal(object path, DateTime time)
   {
    // Takes local time and converts it to UTC before storing. The same instant passed here and to
    // SetFileWriteTimeUtc differs by the local offset.
-   File.SetLastWriteTime((string)o, @as);
+   File.SetLastWriteTime((string)path, time);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void SetDirectoryWriteTimeLocal(object o, DateTime @as)
+  internal static void SetDirectoryWriteTimeLocal(object path, DateTime time)
   {
    // Takes local time, like SetFileWriteTimeLocal.
-   Directory.SetLastWriteTime((string)o, @as);
+   Directory.SetLastWriteTime((string)path, time);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object GetExceptionMessage(object o)
+  internal static object GetExceptionMessage(object exception)
   {
-   return ((System.Exception)o).Message;
+   return ((System.Exception)exception).Message;
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object BoxUnsigned(uint o)
+  internal static object BoxUnsigned(uint value)
   {
-   return Box(o);
+   return Box(value);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object CombineObjects(object o, object @as)
+  internal static object CombineObjects(object first, object second)
   {
-   return Paths.Combine(o, @as);
+   return Paths.Combine(first, second);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void AppendText(object o, object @as)
+  internal static void AppendText(object container, object text)
   {
-   ((IStreamContainer)o).AppendText((string)@as);
+   ((IStreamContainer)container).AppendText((string)text);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object BuildStreamResult(object o, int @as, object by)
+  internal static object BuildStreamResult(object buffer, int count, object encoding)
   {
-   return IStreamContainer.Create(o, @as, by);
+   return IStreamContainer.Create(buffer, count, encoding);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object ReplaceChar(object o, char @as, char by)
+  internal static object ReplaceChar(object text, char oldChar, char newChar)
   {
-   return ((string)o).Replace(@as, by);
+   return ((string)text).Replace(oldChar, newChar);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static int FindCharIndex(object o, char @as)
+  internal static int FindCharIndex(object text, char value)
   {
    // Returns -1 when the char is absent. Passing that -1 to SubstringFrom throws
    // ArgumentOutOfRangeException.
-   return ((string)o).IndexOf(@as);
+   return ((string)text).IndexOf(value);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object SubstringFrom(object o, int @as)
+  internal static object SubstringFrom(object text, int startIndex)
   {
    // The index may equal the length. A larger index throws ArgumentOutOfRangeException.
-   return ((string)o).Substring(@as);
+   return ((string)text).Substring(startIndex);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static bool StringStartsWith(object o, object @as)
+  internal static bool StringStartsWith(object text, object value)
   {
    // This overload compares with the current culture, so results can differ from an ordinal check.
-   return ((string)o).StartsWith((string)@as);
+   return ((string)text).StartsWith((string)value);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object ResolvePlatformValue(object o)
+  internal static object ResolvePlatformValue(object path)
   {
-   return Converter.GetFullPath(o);
+   return Converter.GetFullPath(path);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static bool IsStoreEmpty(object o)
+  internal static bool IsStoreEmpty(object store)
   {
-   return ((CompilerBridge)o).IsEmpty();
+   return ((CompilerBridge)store).IsEmpty();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object GetHelperState(object o)
+  internal static object GetHelperState(object entry)
   {
-   return ((DynamicInvoker)o).GetBytesRead();
+   return ((DynamicInvoker)entry).GetBytesRead();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static int GetPlatformCount(object o)
+  internal static int GetPlatformCount(object path)
   {
-   return Converter.CountEntries(o);
+   return Converter.CountEntries(path);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static bool CheckIntFlag(int o)
+  internal static bool CheckIntFlag(int value)
   {
-   return IsNotZero(o);
+   return IsNotZero(value);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static bool CheckIntRange(int o)
+  internal static bool CheckIntRange(int value)
   {
-   return FitsInShort(o);
+   return FitsInShort(value);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object GetUtf8Encoding()
@@ -327,293 +327,293 @@ namespace ComInterop
    return Encoding.UTF8;
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object GetHelperName(object o)
+  internal static object GetHelperName(object entry)
   {
-   return ((DynamicInvoker)o).GetName();
+   return ((DynamicInvoker)entry).GetName();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object DecodeBytes(object o, object @as)
+  internal static object DecodeBytes(object encoding, object bytes)
   {
-   return ((Encoding)o).GetString((byte[])@as);
+   return ((Encoding)encoding).GetString((byte[])bytes);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void ResetHelper(object o)
+  internal static void ResetHelper(object entry)
   {
-   ((DynamicInvoker)o).ClearBytesRead();
+   ((DynamicInvoker)entry).ClearBytesRead();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static int ReadFromStream(object o, object @as, short by)
+  internal static int ReadFromStream(object entry, object stream, short maxCount)
   {
-   return ((DynamicInvoker)o).ReadFrom((Stream)@as, by);
+   return ((DynamicInvoker)entry).ReadFrom((Stream)stream, maxCount);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void RegisterEntry(object o, object @as)
+  internal static void RegisterEntry(object store, object entry)
   {
-   ((CompilerBridge)o).RegisterEntry((DynamicInvoker)@as);
+   ((CompilerBridge)store).RegisterEntry((DynamicInvoker)entry);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static long ReadPlatformLong(object o, int @as)
+  internal static long ReadPlatformLong(object stream, int count)
   {
-   return Converter.ReadInt64(o, @as);
+   return Converter.ReadInt64(stream, count);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static long ReadInt64At(object o, int @as)
+  internal static long ReadInt64At(object bytes, int startIndex)
   {
    // BitConverter uses the machine's byte order, which is little-endian on x86 and x64. The index
    // must leave 8 bytes in the array, or ArgumentException is thrown.
-   return BitConverter.ToInt64((byte[])o, @as);
+   return BitConverter.ToInt64((byte[])bytes, startIndex);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static FileEntryInfo GetFileEntry(object o)
+  internal static FileEntryInfo GetFileEntry(object entry)
   {
-   return ((DynamicInvoker)o).GetEntryInfo();
+   return ((DynamicInvoker)entry).GetEntryInfo();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static int GetStreamLength2(object o)
+  internal static int GetStreamLength2(object container)
   {
-   return ((IStreamContainer)o).GetLength();
+   return ((IStreamContainer)container).GetLength();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static int CompareObjects(object o, object @as)
+  internal static int CompareObjects(object first, object second)
   {
-   return Compare(o, @as);
+   return Compare(first, second);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object ReadProviderName(object o)
+  internal static object ReadProviderName(object provider)
   {
-   return ((IValueProvider)o).ReadName();
+   return ((IValueProvider)provider).ReadName();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object ReadProviderIndex(object o)
+  internal static object ReadProviderIndex(object provider)
   {
-   return ((IValueProvider)o).ReadIndex();
+   return ((IValueProvider)provider).ReadIndex();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void SetEntryFlag(object o, bool @as, object by)
+  internal static void SetEntryFlag(object store, bool flag, object entry)
   {
-   ((CompilerBridge)o).SetEntryFlag(@as, (DynamicInvoker)by);
+   ((CompilerBridge)store).SetEntryFlag(flag, (DynamicInvoker)entry);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void CloseHandle(object o)
+  internal static void CloseHandle(object handle)
   {
-   CloseWaitHandle(o);
+   CloseWaitHandle(handle);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static bool IsSameObject(object o, object @as)
+  internal static bool IsSameObject(object first, object second)
   {
-   return IsSameReference(o, @as);
+   return IsSameReference(first, second);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void FlushBuffer(object o)
+  internal static void FlushBuffer(object stream)
   {
-   Flush(o);
+   Flush(stream);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static int GetPlatformFlags(object o)
+  internal static int GetPlatformFlags(object path)
   {
-   return Converter.GetAttributes(o);
+   return Converter.GetAttributes(path);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static short ReadInt16At(object o, int @as)
+  internal static short ReadInt16At(object bytes, int startIndex)
   {
    // The index must leave 2 bytes, in machine byte order.
-   return BitConverter.ToInt16((byte[])o, @as);
+   return BitConverter.ToInt16((byte[])bytes, startIndex);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static uint ReadUInt32At(object o, int @as)
+  internal static uint ReadUInt32At(object bytes, int startIndex)
   {
    // The index must leave 4 bytes, in machine byte order.
-   return BitConverter.ToUInt32((byte[])o, @as);
+   return BitConverter.ToUInt32((byte[])bytes, startIndex);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static int ReadInt32At(object o, int @as)
+  internal static int ReadInt32At(object bytes, int startIndex)
   {
    // Bytes 01 00 00 00 at the index read as 1 on a little-endian machine. The index must leave 4
    // bytes.
-   return BitConverter.ToInt32((byte[])o, @as);
+   return BitConverter.ToInt32((byte[])bytes, startIndex);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static DateTime ConvertFileTimeToDate(long o)
+  internal static DateTime ConvertFileTimeToDate(long fileTime)
   {
    // The input counts 100-nanosecond units from the file time epoch, so 10,000,000 is one second.
    // Negative values throw ArgumentOutOfRangeException.
-   return DateTime.FromFileTimeUtc(o);
+   return DateTime.FromFileTimeUtc(fileTime);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static IDescriptor GetProviderDescriptor(object o)
+  internal static IDescriptor GetProviderDescriptor(object provider)
   {
-   return ((IValueProvider)o).GetDescriptor();
+   return ((IValueProvider)provider).GetDescriptor();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static long GetStoreLength(object o)
+  internal static long GetStoreLength(object store)
   {
-   return ((CompilerBridge)o).GetLength();
+   return ((CompilerBridge)store).GetLength();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void CopyBlockBytes(object o, int @as, object by, int @do, int @if)
+  internal static void CopyBlockBytes(object source, int sourceOffset, object target, int targetOffset, int count)
   {
    // Offsets and count are in bytes, not elements. For two int arrays a count of 8 moves two ints.
    // Both arrays must hold primitive element types.
-   Buffer.BlockCopy((Array)o, @as, (Array)by, @do, @if);
+   Buffer.BlockCopy((Array)source, sourceOffset, (Array)target, targetOffset, count);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object LongToBytes(long o)
+  internal static object LongToBytes(long value)
   {
    // Gives 8 bytes in machine order. ReadInt64At returns the same value only on a machine with the
    // same byte order.
-   return BitConverter.GetBytes(o);
+   return BitConverter.GetBytes(value);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void CopyArrayRange(object o, int @as, object by, int @do, int @if)
+  internal static void CopyArrayRange(object source, int sourceIndex, object target, int targetIndex, int length)
   {
    // Offsets and count are in elements, unlike the byte copy above. Overlapping ranges in one
    // array are copied correctly.
-   Array.Copy((Array)o, @as, (Array)by, @do, @if);
+   Array.Copy((Array)source, sourceIndex, (Array)target, targetIndex, length);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object UIntToBytes(uint o)
+  internal static object UIntToBytes(uint value)
   {
-   return BitConverter.GetBytes(o);
+   return BitConverter.GetBytes(value);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static TimeSpan SubtractDates(DateTime o, DateTime @as)
+  internal static TimeSpan SubtractDates(DateTime date, DateTime other)
   {
    // The result is negative when the second date is later. Kind is ignored, so mixing UTC and
    // local values skews the result by the offset.
-   return o.Subtract(@as);
+   return date.Subtract(other);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object IntToBytes(int o)
+  internal static object IntToBytes(int value)
   {
    // Gives 4 bytes. The value 1 becomes 01 00 00 00 on little-endian.
-   return BitConverter.GetBytes(o);
+   return BitConverter.GetBytes(value);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static int GetByteListCount(object o)
+  internal static int GetByteListCount(object list)
   {
-   return ((List<byte[]>)o).Count;
+   return ((List<byte[]>)list).Count;
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object ReplaceText(object o, object @as, object by)
+  internal static object ReplaceText(object text, object oldValue, object newValue)
   {
-   return ((string)o).Replace((string)@as, (string)by);
+   return ((string)text).Replace((string)oldValue, (string)newValue);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static int GetStringLength(object o)
+  internal static int GetStringLength(object text)
   {
-   return ((string)o).Length;
+   return ((string)text).Length;
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static char GetCharAt(object o, int @as)
+  internal static char GetCharAt(object text, int index)
   {
    // An index outside the string throws IndexOutOfRangeException.
-   return ((string)o)[@as];
+   return ((string)text)[index];
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static int FindCharIndexFrom(object o, char @as, int by)
+  internal static int FindCharIndexFrom(object text, char value, int startIndex)
   {
    // The start index may equal the length, which returns -1. Beyond the length it throws.
-   return ((string)o).IndexOf(@as, by);
+   return ((string)text).IndexOf(value, startIndex);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object EncodeString(object o, object @as)
+  internal static object EncodeString(object encoding, object text)
   {
-   return ((Encoding)o).GetBytes((string)@as);
+   return ((Encoding)encoding).GetBytes((string)text);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static bool StringNotEquals(object o, object @as)
+  internal static bool StringNotEquals(object first, object second)
   {
    // Ordinal comparison. Two nulls count as equal.
-   return (string)o != (string)@as;
+   return (string)first != (string)second;
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object DecodeBytesRange(object o, object @as, int by, int @do)
+  internal static object DecodeBytesRange(object encoding, object bytes, int index, int count)
   {
    // The index plus the count must stay within the array.
-   return ((Encoding)o).GetString((byte[])@as, by, @do);
+   return ((Encoding)encoding).GetString((byte[])bytes, index, count);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static bool IsStreamSeekable(object o)
+  internal static bool IsStreamSeekable(object stream)
   {
-   return ((Stream)o).CanSeek;
+   return ((Stream)stream).CanSeek;
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static long GetPlatformPosition(object o)
+  internal static long GetPlatformPosition(object stream)
   {
-   return Converter.GetPosition(o);
+   return Converter.GetPosition(stream);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static ContentSetting InvokeQuery(object o, object @as, object by)
+  internal static ContentSetting InvokeQuery(object query, object first, object second)
   {
-   return ((ConfigurationKind)o).Invoke((string)@as, (string)by);
+   return ((ConfigurationKind)query).Invoke((string)first, (string)second);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static long GetPosition(object o)
+  internal static long GetPosition(object source)
   {
-   return ((IPositionSource)o).GetPosition();
+   return ((IPositionSource)source).GetPosition();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static int GetCodePage(object o)
+  internal static int GetCodePage(object encoding)
   {
    // UTF-8 reports 65001.
-   return ((Encoding)o).CodePage;
+   return ((Encoding)encoding).CodePage;
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static int GetDateKey(DateTime o)
+  internal static int GetDateKey(DateTime date)
   {
-   return Converter.ToDateKey(o);
+   return Converter.ToDateKey(date);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void SetFlag(object o, bool @as)
+  internal static void SetFlag(object reader, bool flag)
   {
-   ((IBitReader)o).SetFlag(@as);
+   ((IBitReader)reader).SetFlag(flag);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static uint ReadBits(object o, int @as)
+  internal static uint ReadBits(object reader, int count)
   {
-   return ((IBitReader)o).ReadBits(@as);
+   return ((IBitReader)reader).ReadBits(count);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static uint ReadUnsignedValue(object o)
+  internal static uint ReadUnsignedValue(object reader)
   {
-   return ((IBitReader)o).ReadUnsignedValue();
+   return ((IBitReader)reader).ReadUnsignedValue();
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void InvokeArchiveWrite(object o, object @as, object by)
+  internal static void InvokeArchiveWrite(object writer, object name, object stream)
   {
-   ((IArchiveWriter)o).Invoke((string)@as, (Stream)by);
+   ((IArchiveWriter)writer).Invoke((string)name, (Stream)stream);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object InvokeEntryRead(object o, object @as)
+  internal static object InvokeEntryRead(object reader, object name)
   {
-   return ((IEntryReader)o).Invoke((string)@as);
+   return ((IEntryReader)reader).Invoke((string)name);
   }
   /// <summary>
   /// The FileShare value decides which other opens may succeed while this handle is held.
   /// </summary>
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static object OpenFile(object o, FileMode @as, FileAccess by, FileShare @do)
+  internal static object OpenFile(object path, FileMode mode, FileAccess access, FileShare share)
   {
-   return File.Open((string)o, @as, by, @do);
+   return File.Open((string)path, mode, access, share);
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static int ProcessStream(object o, object @as)
+  internal static int ProcessStream(object processor, object stream)
   {
-   return ((IStreamProcessor)o).Process((Stream)@as);
+   return ((IStreamProcessor)processor).Process((Stream)stream);
   }
   /// <summary>
   /// Setting Position throws NotSupportedException when CanSeek is false, so check IsStreamSeekable
   /// first.
   /// </summary>
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static void SetStreamPosition(object o, long @as)
+  internal static void SetStreamPosition(object stream, long position)
   {
-   ((Stream)o).Position = @as;
+   ((Stream)stream).Position = position;
   }
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal static ProcessInfo GetProcessInfo(object o)
+  internal static ProcessInfo GetProcessInfo(object entry)
   {
-   return ((DynamicInvoker)o).GetEntryProcessInfo();
+   return ((DynamicInvoker)entry).GetEntryProcessInfo();
   }
  }
 }

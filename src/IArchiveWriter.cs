@@ -1,5 +1,5 @@
 using System.IO;
 namespace UFRybjtIMvTxl5J3kGs
 {
- internal delegate void IArchiveWriter(string o, Stream @as);
+ internal delegate void IArchiveWriter(string name, Stream stream);
 }

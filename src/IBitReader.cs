@@ -2,8 +2,8 @@ namespace gcTmjktdAMgFXbNojRl
 {
  internal interface IBitReader
  {
-  void SetFlag(bool o);
-  uint ReadBits(int o);
+  void SetFlag(bool flag);
+  uint ReadBits(int count);
   uint ReadUnsignedValue();
  }
 }

@@ -1,5 +1,5 @@
 using System.IO;
 namespace Rk9cieXj9j5hJo6XmGa
 {
- internal delegate Stream IEntryReader(string o);
+ internal delegate Stream IEntryReader(string name);
 }

@@ -6,21 +6,21 @@ namespace seMGLwX0IWcBTiSDCvB
  {
   private readonly MemoryStream bytes = new MemoryStream();
   private Encoding encoding;
-  internal static object Create(object o, int @as, object by)
+  internal static object Create(object buffer, int count, object encoding)
   {
    IStreamContainer container = new IStreamContainer();
-   container.encoding = (Encoding)by;
-   container.bytes.Write((byte[])o, 0, @as);
+   container.encoding = (Encoding)encoding;
+   container.bytes.Write((byte[])buffer, 0, count);
    return container;
   }
-  internal void AppendText(string o)
+  internal void AppendText(string text)
   {
-   byte[] text = encoding.GetBytes(o);
-   bytes.Write(text, 0, text.Length);
+   byte[] encoded = encoding.GetBytes(text);
+   bytes.Write(encoded, 0, encoded.Length);
   }
-  internal void WriteTo(Stream o)
+  internal void WriteTo(Stream stream)
   {
-   bytes.WriteTo(o);
+   bytes.WriteTo(stream);
   }
   internal int GetLength()
   {

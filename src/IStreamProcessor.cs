@@ -3,6 +3,6 @@ namespace AkKbEbQwOGxWd4a5TKp
 {
  internal interface IStreamProcessor
  {
-  int Process(Stream o);
+  int Process(Stream stream);
  }
 }

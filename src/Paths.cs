@@ -3,9 +3,9 @@ namespace xVONwaQoNmpldUDLLBl
 {
  internal static class Paths
  {
-  internal static object Combine(object o, object @as)
+  internal static object Combine(object first, object second)
   {
-   return Path.Combine((string)o, (string)@as);
+   return Path.Combine((string)first, (string)second);
   }
  }
 }

@@ -233,21 +233,21 @@ namespace ComInterop.Tests
    {
     return (IDescriptor)2;
    }
-   public void SetFlag(bool o)
+   public void SetFlag(bool flag)
    {
-    Flag = o;
+    Flag = flag;
    }
-   public uint ReadBits(int o)
+   public uint ReadBits(int count)
    {
-    return (uint)o * 2;
+    return (uint)count * 2;
    }
    public uint ReadUnsignedValue()
    {
     return 11u;
    }
-   public int Process(Stream o)
+   public int Process(Stream stream)
    {
-    return (int)o.Length;
+    return (int)stream.Length;
    }
   }
   [Fact]
@@ -267,14 +267,14 @@ namespace ComInterop.Tests
   [Fact]
   public void Callbacks()
   {
-   ConfigurationKind query = (o, @as) => (ContentSetting)(o.Length + @as.Length);
+   ConfigurationKind query = (first, second) => (ContentSetting)(first.Length + second.Length);
    Assert.Equal((ContentSetting)5, DynamicInvoker.InvokeQuery(query, "ab", "cde"));
    string written = null;
-   IArchiveWriter writer = (o, @as) => written = o + @as.Length;
+   IArchiveWriter writer = (name, archive) => written = name + archive.Length;
    DynamicInvoker.InvokeArchiveWrite(writer, "n", new MemoryStream(new byte[3]));
    Assert.Equal("n3", written);
    MemoryStream stream = new MemoryStream();
-   IEntryReader reader = o => o == "x" ? stream : null;
+   IEntryReader reader = name => name == "x" ? stream : null;
    Assert.Same(stream, DynamicInvoker.InvokeEntryRead(reader, "x"));
   }
   [Fact]
